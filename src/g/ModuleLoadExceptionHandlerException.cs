@@ -8,13 +8,11 @@ namespace g
     internal class ModuleLoadExceptionHandlerException : ModuleLoadException
     {
         private const string formatString = "\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n";
-        private Exception ete;
+        private Exception nestedException;
 
         protected ModuleLoadExceptionHandlerException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            string name = "NestedException";
-            Type type = typeof(Exception);
-            NestedException = (Exception)info.GetValue(name, type);
+            NestedException = (Exception)info.GetValue("NestedException", typeof(Exception));
         }
 
         public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
@@ -24,8 +22,8 @@ namespace g
 
         public Exception NestedException
         {
-            get { return ete; }
-            set { ete = value; }
+            get { return nestedException; }
+            set { nestedException = value; }
         }
 
         public override string ToString()
@@ -39,21 +37,19 @@ namespace g
             {
                 innerText = string.Empty;
             }
-            string text;
+            string nestedText;
             if (NestedException != null)
             {
-                text = NestedException.ToString();
+                nestedText = NestedException.ToString();
             }
             else
             {
-                text = string.Empty;
+                nestedText = string.Empty;
             }
             object[] args = new object[4];
-            Type type = GetType();
-            args[0] = type;
+            args[0] = GetType();
             string message;
-            bool flag = Message != null;
-            if (flag)
+            if (Message != null)
             {
                 message = Message;
             }
@@ -62,28 +58,26 @@ namespace g
                 message = string.Empty;
             }
             args[1] = message;
-            string text2;
-            bool flag2 = innerText != null;
-            if (flag2)
+            string primaryArgument;
+            if (innerText != null)
             {
-                text2 = innerText;
+                primaryArgument = innerText;
             }
             else
             {
-                text2 = string.Empty;
+                primaryArgument = string.Empty;
             }
-            args[2] = text2;
-            string text3;
-            bool flag3 = text != null;
-            if (flag3)
+            args[2] = primaryArgument;
+            string nestedArgument;
+            if (nestedText != null)
             {
-                text3 = text;
+                nestedArgument = nestedText;
             }
             else
             {
-                text3 = string.Empty;
+                nestedArgument = string.Empty;
             }
-            args[3] = text3;
+            args[3] = nestedArgument;
             return string.Format(formatString, args);
         }
 
@@ -91,9 +85,7 @@ namespace g
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
-            Type type = typeof(Exception);
-            Exception obj = NestedException;
-            info.AddValue("NestedException", obj, type);
+            info.AddValue("NestedException", NestedException, typeof(Exception));
         }
     }
 }
